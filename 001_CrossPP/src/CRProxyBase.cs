@@ -1,0 +1,73 @@
+using System;
+using System.Dynamic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace CrossPP
+{
+	public unsafe partial class CRProxyBase: DynamicObject, IDisposable
+	{
+		void doz()
+		{
+		}
+
+		public void* getTarget()
+		{
+			return target;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool TryConvert(ConvertBinder binder, out object result)
+		{
+			object objToReturn = interfaceProviders[binder.Type];
+			// With no provider for the requested type, returning false lets the caller's binder
+			// decide, usually by raising an error.
+			if (objToReturn == null)
+			{
+				result = null;
+				return false;
+			}
+			result = objToReturn;
+			return true;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool TryInvokeMember(InvokeMemberBinder binder, object[] args, out object result)
+		{
+			// Member calls are never handled here; returning false leaves them to the binder.
+			result = null;
+			return false;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool TryInvoke(InvokeBinder binder, object[] args, out object result)
+		{
+			result = null;
+			return false;
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool d)
+		{
+			if (d)
+			{
+				doz();
+			}
+			else {
+				dpa();
+			}
+		}
+
+		public void Dispose()
+		{
+			this.Dispose(true);
+			// Suppressing finalization here keeps the finalizer from running cleanup a second
+			// time.
+			GC.SuppressFinalize(this);
+		}
+	}
+
+	
+}
