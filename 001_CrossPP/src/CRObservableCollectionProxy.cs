@@ -14,7 +14,17 @@ namespace CrossPP
 	[DefaultMember("Item")]
 	public partial class CRObservableCollectionProxy : CRListProxy,INotifyCollectionChanged
 	{
+		private NotifyCollectionChangedEventHandler _CollectionChanged;
+
+		public unsafe CRObservableCollectionProxy (void* target) : base(target)
+		{}
+
 		private void dpi () {}
+
+		private void dpj ()
+		{
+			this._CollectionChanged = null;
+		}
 		
 		public virtual event global::System.Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged
 		{

@@ -9,14 +9,15 @@ namespace CrossPP
 		public unsafe CRProxy (void* target) : base(target)
 		{}
 		
-		public override bool TryGetMember (GetMemberBinder binder,ref object result)
+		public override bool TryGetMember (GetMemberBinder binder,out object result)
 		{
 
 			// Member access fails, rather than throws, when no CRIPropertySupport provider is
 			// registered, so the binder reports a missing member.
-			if (!this.interfaceProviders.ContainsKey(typeof(CRIPropertySupport)))
+			if (!this.interfaceProviders.ContainsKey(typeof(CRIPropertySupport))) {
+				result = null;
 				return false;
-			else {
+			} else {
 				// resolve it
 				CRIPropertySupport driverIf = (CRIPropertySupport)
 					this.interfaceProviders[typeof(CRIPropertySupport)];

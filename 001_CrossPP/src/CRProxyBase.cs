@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Dynamic;
 using System.Windows;
 using System.Windows.Controls;
@@ -9,8 +10,31 @@ namespace CrossPP
 {
 	public unsafe partial class CRProxyBase: DynamicObject, IDisposable
 	{
+		// The native object this proxy stands for; released on the finalizer path.
+		protected void* target;
+
+		// The objects that answer for this proxy, keyed by the interface they implement; a
+		// missing key reads null.
+		public readonly Hashtable interfaceProviders = new Hashtable();
+
+		public CRProxyBase(void* target)
+		{
+			this.target = target;
+		}
+
+		~CRProxyBase()
+		{
+			this.Dispose(false);
+		}
+
 		void doz()
 		{
+		}
+
+		void dpa()
+		{
+			target = null;
+			interfaceProviders.Clear();
 		}
 
 		public void* getTarget()
