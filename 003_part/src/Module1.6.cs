@@ -960,7 +960,7 @@ internal partial class Module1
 
     internal unsafe static msclr.interop.details.acj* guh(msclr.interop.details.acj* self, uint _size)
     {
-      *(int*) self = Module1.heg(_size);
+      *(int*) self = (int) Module1.heg(_size);
       return self;
     }
 
