@@ -1,56 +1,56 @@
 // Declarations of U2CICore's own native types that its native layer (Module1) names. Opaque and
 // empty: Module1 passes them by pointer only; the managed core stands in their place.
-public struct DelegateAdapter { }
-public struct DeviceDataField { }
-public struct FENDEVEXFile { }
-public struct MLCDataRow { }
-public struct MLCGraph { }
-public struct MLCSort { }
-public struct SerialPort { }
-public struct UMCommandDelegate { }
-public struct UMDatabaseRecord
+internal struct DelegateAdapter { }
+internal struct DeviceDataField { }
+internal struct FENDEVEXFile { }
+internal struct MLCDataRow { }
+internal struct MLCGraph { }
+internal struct MLCSort { }
+internal struct SerialPort { }
+internal struct UMCommandDelegate { }
+internal struct UMDatabaseRecord
 {
-	public enum ObjectState { }
+	internal enum ObjectState { }
 }
-public struct UMDocumentDelegate { }
-public struct UMExporterPDF { }
-public struct UMGraph { }
-public struct UMGraphController { }
-public struct UMGraphControllerUpdateDelegate { }
-public struct UMGraphsChangesListener { }
-public struct UMGraphsChangesListenerNative { }
-public struct UMInstrument { }
-public struct UMInstrumentRecord { }
-public struct UMMLCFile { }
-public struct UMNativeSortDelegate { }
-public struct UMPreferencesDelegate { }
-public struct UMProgressDelegate { }
-public struct UMSheetWindow { }
-public struct UMSort { }
-public struct UMSortDelegate { }
-public struct UMTableSortUpdater { }
+internal struct UMDocumentDelegate { }
+internal struct UMExporterPDF { }
+internal struct UMGraph { }
+internal struct UMGraphController { }
+internal struct UMGraphControllerUpdateDelegate { }
+internal struct UMGraphsChangesListener { }
+internal struct UMGraphsChangesListenerNative { }
+internal struct UMInstrument { }
+internal struct UMInstrumentRecord { }
+internal struct UMMLCFile { }
+internal struct UMNativeSortDelegate { }
+internal struct UMPreferencesDelegate { }
+internal struct UMProgressDelegate { }
+internal struct UMSheetWindow { }
+internal struct UMSort { }
+internal struct UMSortDelegate { }
+internal struct UMTableSortUpdater { }
 namespace chart
 {
-	public struct Chart
+	internal struct Chart
 	{
-		public enum Type { }
+		internal enum Type { }
 	}
-	public struct ChartData { }
-	public struct ChartImage { }
+	internal struct ChartData { }
+	internal struct ChartImage { }
 }
 namespace ultrameter
 {
-	public struct DeviceDataField { }
-	public struct DeviceDataManager { }
-	public struct SerialPort { }
+	internal struct DeviceDataField { }
+	internal struct DeviceDataManager { }
+	internal struct SerialPort { }
 }
 namespace U2.Lib
 {
-	public struct d
+	internal struct d
 	{
-		public struct Progress
+		internal struct Progress
 		{
-			public struct State { }
+			internal struct State { }
 		}
 	}
 }

@@ -71,7 +71,7 @@ namespace U2CICore
     /// </summary>
     public unsafe class UMGraphControllerProxy : CRProxy
     {
-        public UMGraphControllerProxy(global::UMGraphController* controller) : base(controller)
+        internal UMGraphControllerProxy(global::UMGraphController* controller) : base(controller)
         {
         }
 

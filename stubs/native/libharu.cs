@@ -1,6 +1,6 @@
 // Declarations of the libharu (libhpdf) enumerations that the HPDF_* functions of U2CICore's
 // native layer take, with libharu's values. The functions themselves are libharu's own.
-public enum _HPDF_PageSizes
+internal enum _HPDF_PageSizes
 {
 	HPDF_PAGE_SIZE_LETTER = 0,
 	HPDF_PAGE_SIZE_LEGAL,
@@ -17,13 +17,13 @@ public enum _HPDF_PageSizes
 	HPDF_PAGE_SIZE_EOF
 }
 
-public enum _HPDF_PageDirection
+internal enum _HPDF_PageDirection
 {
 	HPDF_PAGE_PORTRAIT = 0,
 	HPDF_PAGE_LANDSCAPE
 }
 
-public enum _HPDF_TextAlignment
+internal enum _HPDF_TextAlignment
 {
 	HPDF_TALIGN_LEFT = 0,
 	HPDF_TALIGN_RIGHT,

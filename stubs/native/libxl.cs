@@ -2,5 +2,5 @@
 // names. Opaque and empty; U2CICore writes its sheets with NPOI.
 namespace libxl
 {
-	public struct xt { }
+	internal struct xt { }
 }

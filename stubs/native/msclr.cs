@@ -6,7 +6,7 @@ namespace msclr
 	{
 		namespace details
 		{
-			public struct acj { }
+			internal struct acj { }
 		}
 	}
 }

@@ -3,252 +3,252 @@
 // passed by pointer, never built; the native layer runs only inside its own native image.
 namespace std
 {
-	public struct _Bool_struct { }
-	public struct _Container_base0 { }
-	public struct _Container_base12 { }
-	public struct _Container_proxy { }
-	public struct _Exception_ptr { }
-	public struct _Fac_tidy_reg_t { }
-	public struct _Iterator_base0 { }
-	public struct _Iterator_base12 { }
-	public struct _Nonscalar_ptr_iterator_tag { }
-	public struct _Scalar_ptr_iterator_tag { }
-	public struct aaa { }
-	public struct aab { }
-	public struct az { }
-	public struct bad_cast { }
-	public struct bidirectional_iterator_tag { }
-	public struct cf { }
-	public struct cg { }
-	public struct ci { }
-	public struct cl { }
-	public struct cp { }
-	public struct cs { }
-	public struct dv { }
-	public struct ed { }
-	public struct ef { }
-	public struct eo { }
-	public struct ep { }
-	public struct eq { }
-	public struct er { }
-	public struct es { }
-	public struct exception { }
-	public struct fa { }
-	public struct fc { }
-	public struct fh { }
-	public struct fi { }
-	public struct fl { }
-	public struct fm { }
-	public struct fq { }
-	public struct fr { }
-	public struct fs { }
-	public struct ft { }
-	public struct fu { }
-	public struct fy { }
-	public struct fz { }
-	public struct ga { }
-	public struct gf { }
-	public struct gg { }
-	public struct gk { }
-	public struct gl { }
-	public struct gm { }
-	public struct gq { }
-	public struct gr { }
-	public struct gw { }
-	public struct gx { }
-	public struct gz { }
-	public struct hb { }
-	public struct hc { }
-	public struct he { }
-	public struct hg { }
-	public struct hh { }
-	public struct hj { }
-	public struct hl { }
-	public struct hm { }
-	public struct ho { }
-	public struct hq { }
-	public struct hr { }
-	public struct ht { }
-	public struct hv { }
-	public struct hw { }
-	public struct hx
+	internal struct _Bool_struct { }
+	internal struct _Container_base0 { }
+	internal struct _Container_base12 { }
+	internal struct _Container_proxy { }
+	internal struct _Exception_ptr { }
+	internal struct _Fac_tidy_reg_t { }
+	internal struct _Iterator_base0 { }
+	internal struct _Iterator_base12 { }
+	internal struct _Nonscalar_ptr_iterator_tag { }
+	internal struct _Scalar_ptr_iterator_tag { }
+	internal struct aaa { }
+	internal struct aab { }
+	internal struct az { }
+	internal struct bad_cast { }
+	internal struct bidirectional_iterator_tag { }
+	internal struct cf { }
+	internal struct cg { }
+	internal struct ci { }
+	internal struct cl { }
+	internal struct cp { }
+	internal struct cs { }
+	internal struct dv { }
+	internal struct ed { }
+	internal struct ef { }
+	internal struct eo { }
+	internal struct ep { }
+	internal struct eq { }
+	internal struct er { }
+	internal struct es { }
+	internal struct exception { }
+	internal struct fa { }
+	internal struct fc { }
+	internal struct fh { }
+	internal struct fi { }
+	internal struct fl { }
+	internal struct fm { }
+	internal struct fq { }
+	internal struct fr { }
+	internal struct fs { }
+	internal struct ft { }
+	internal struct fu { }
+	internal struct fy { }
+	internal struct fz { }
+	internal struct ga { }
+	internal struct gf { }
+	internal struct gg { }
+	internal struct gk { }
+	internal struct gl { }
+	internal struct gm { }
+	internal struct gq { }
+	internal struct gr { }
+	internal struct gw { }
+	internal struct gx { }
+	internal struct gz { }
+	internal struct hb { }
+	internal struct hc { }
+	internal struct he { }
+	internal struct hg { }
+	internal struct hh { }
+	internal struct hj { }
+	internal struct hl { }
+	internal struct hm { }
+	internal struct ho { }
+	internal struct hq { }
+	internal struct hr { }
+	internal struct ht { }
+	internal struct hv { }
+	internal struct hw { }
+	internal struct hx
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct hy { }
-	public struct ia { }
-	public struct ib
+	internal struct hy { }
+	internal struct ia { }
+	internal struct ib
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct ic { }
-	public struct ie { }
-	public struct ig
+	internal struct ic { }
+	internal struct ie { }
+	internal struct ig
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct ih { }
-	public struct ii { }
-	public struct ij
+	internal struct ih { }
+	internal struct ii { }
+	internal struct ij
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct ik { }
-	public struct il { }
-	public struct im
+	internal struct ik { }
+	internal struct il { }
+	internal struct im
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct invalid_argument { }
-	public struct ios_base
+	internal struct invalid_argument { }
+	internal struct ios_base
 	{
-		public struct failure { }
+		internal struct failure { }
 	}
-	public struct jv { }
-	public struct jw { }
-	public struct jx { }
-	public struct jy { }
-	public struct jz { }
-	public struct kd { }
-	public struct ke { }
-	public struct kg { }
-	public struct ki { }
-	public struct kj { }
-	public struct kk { }
-	public struct kl { }
-	public struct km { }
-	public struct kn { }
-	public struct ko
+	internal struct jv { }
+	internal struct jw { }
+	internal struct jx { }
+	internal struct jy { }
+	internal struct jz { }
+	internal struct kd { }
+	internal struct ke { }
+	internal struct kg { }
+	internal struct ki { }
+	internal struct kj { }
+	internal struct kk { }
+	internal struct kl { }
+	internal struct km { }
+	internal struct kn { }
+	internal struct ko
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct kp { }
-	public struct kq { }
-	public struct ks { }
-	public struct kt
+	internal struct kp { }
+	internal struct kq { }
+	internal struct ks { }
+	internal struct kt
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct ku { }
-	public struct kv { }
-	public struct locale
+	internal struct ku { }
+	internal struct kv { }
+	internal struct locale
 	{
-		public struct _Locimp { }
-		public struct facet { }
-		public struct id { }
+		internal struct _Locimp { }
+		internal struct facet { }
+		internal struct id { }
 	}
-	public struct logic_error { }
-	public struct og { }
-	public struct oh { }
-	public struct oi { }
-	public struct ok { }
-	public struct ol { }
-	public struct pd { }
-	public struct pf { }
-	public struct pi { }
-	public struct pk { }
-	public struct pp { }
-	public struct qf { }
-	public struct qg { }
-	public struct qh { }
-	public struct qi { }
-	public struct qs { }
-	public struct qt { }
-	public struct rh { }
-	public struct rk { }
-	public struct rl { }
-	public struct rm { }
-	public struct rq { }
-	public struct rt { }
-	public struct runtime_error { }
-	public struct ry { }
-	public struct rz { }
-	public struct sa { }
-	public struct sd { }
-	public struct se { }
-	public struct sf { }
-	public struct sg { }
-	public struct si { }
-	public struct sq { }
-	public struct sr { }
-	public struct ss
+	internal struct logic_error { }
+	internal struct og { }
+	internal struct oh { }
+	internal struct oi { }
+	internal struct ok { }
+	internal struct ol { }
+	internal struct pd { }
+	internal struct pf { }
+	internal struct pi { }
+	internal struct pk { }
+	internal struct pp { }
+	internal struct qf { }
+	internal struct qg { }
+	internal struct qh { }
+	internal struct qi { }
+	internal struct qs { }
+	internal struct qt { }
+	internal struct rh { }
+	internal struct rk { }
+	internal struct rl { }
+	internal struct rm { }
+	internal struct rq { }
+	internal struct rt { }
+	internal struct runtime_error { }
+	internal struct ry { }
+	internal struct rz { }
+	internal struct sa { }
+	internal struct sd { }
+	internal struct se { }
+	internal struct sf { }
+	internal struct sg { }
+	internal struct si { }
+	internal struct sq { }
+	internal struct sr { }
+	internal struct ss
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct st { }
-	public struct sw { }
-	public struct sx { }
-	public struct sy { }
-	public struct system_error { }
-	public struct th { }
-	public struct tj { }
-	public struct tk { }
-	public struct tp { }
+	internal struct st { }
+	internal struct sw { }
+	internal struct sx { }
+	internal struct sy { }
+	internal struct system_error { }
+	internal struct th { }
+	internal struct tj { }
+	internal struct tk { }
+	internal struct tp { }
 	namespace tr1
 	{
-		public struct dk { }
-		public struct dm { }
-		public struct dn { }
-		public struct dp { }
-		public struct dr { }
-		public struct kb { }
-		public struct kc { }
-		public struct xs { }
-		public struct zi { }
+		internal struct dk { }
+		internal struct dm { }
+		internal struct dn { }
+		internal struct dp { }
+		internal struct dr { }
+		internal struct kb { }
+		internal struct kc { }
+		internal struct xs { }
+		internal struct zi { }
 	}
-	public struct tt { }
-	public struct tu { }
-	public struct ty { }
-	public struct tz { }
-	public struct ud { }
-	public struct ue { }
-	public struct ui { }
-	public struct uj { }
-	public struct ul { }
-	public struct up { }
-	public struct uq { }
-	public struct ur { }
-	public struct us { }
-	public struct ut { }
-	public struct uu { }
-	public struct ve { }
-	public struct xo { }
-	public struct xp { }
-	public struct xq { }
-	public struct xr { }
-	public struct xw { }
-	public struct xx { }
-	public struct xy { }
-	public struct xz { }
-	public struct ya { }
-	public struct ye { }
-	public struct yf { }
-	public struct yh { }
-	public struct yi { }
-	public struct yk { }
-	public struct yl
+	internal struct tt { }
+	internal struct tu { }
+	internal struct ty { }
+	internal struct tz { }
+	internal struct ud { }
+	internal struct ue { }
+	internal struct ui { }
+	internal struct uj { }
+	internal struct ul { }
+	internal struct up { }
+	internal struct uq { }
+	internal struct ur { }
+	internal struct us { }
+	internal struct ut { }
+	internal struct uu { }
+	internal struct ve { }
+	internal struct xo { }
+	internal struct xp { }
+	internal struct xq { }
+	internal struct xr { }
+	internal struct xw { }
+	internal struct xx { }
+	internal struct xy { }
+	internal struct xz { }
+	internal struct ya { }
+	internal struct ye { }
+	internal struct yf { }
+	internal struct yh { }
+	internal struct yi { }
+	internal struct yk { }
+	internal struct yl
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct ym { }
-	public struct yn { }
-	public struct yo { }
-	public struct zf { }
-	public struct zg { }
-	public struct zh { }
-	public struct zj { }
-	public struct zk { }
-	public struct zl { }
-	public struct zm { }
-	public struct zn { }
-	public struct zr { }
-	public struct zs { }
-	public struct zu { }
-	public struct zv
+	internal struct ym { }
+	internal struct yn { }
+	internal struct yo { }
+	internal struct zf { }
+	internal struct zg { }
+	internal struct zh { }
+	internal struct zj { }
+	internal struct zk { }
+	internal struct zl { }
+	internal struct zm { }
+	internal struct zn { }
+	internal struct zr { }
+	internal struct zs { }
+	internal struct zu { }
+	internal struct zv
 	{
-		public struct _Node { }
+		internal struct _Node { }
 	}
-	public struct zw { }
-	public struct zy { }
-	public struct zz { }
+	internal struct zw { }
+	internal struct zy { }
+	internal struct zz { }
 }
