@@ -99,7 +99,7 @@ namespace U2CICore
     {
         UMDocumentDelegate documentDelegate;
         UMDocument document;
-        CollectionViewSource sortedItems;
+        object sortedItems;
         IDisposable sortUpdater;
 
         public unsafe UMDocumentDelegateProxy() : base(null)
@@ -130,14 +130,18 @@ namespace U2CICore
             }
         }
 
-        public CollectionViewSource SortedItems
+        /// <summary>
+        /// A CollectionViewSource; typed object so that a dynamic call reaches this proxy where
+        /// WPF does not load.
+        /// </summary>
+        public object SortedItems
         {
             get { return sortedItems; }
             set
             {
                 sortedItems = value;
-                sortedItems.Source = documentDelegate.Data.Records;
-                sortUpdater = new UMTableSortUpdaterManaged(documentDelegate.Data.Sorts, sortedItems);
+                ((CollectionViewSource)value).Source = documentDelegate.Data.Records;
+                sortUpdater = new UMTableSortUpdaterManaged(documentDelegate.Data.Sorts, (CollectionViewSource)value);
             }
         }
 
