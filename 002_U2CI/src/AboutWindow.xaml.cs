@@ -1,4 +1,3 @@
-using CrossPP.CoreLib;
 using System;
 using System.Reflection;
 using System.Text;

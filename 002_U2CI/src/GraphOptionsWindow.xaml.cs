@@ -3,12 +3,9 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using U2CICore;
 using System.Windows.Forms;
-using DataVisualization.Charting;
 using System.Windows.Threading;
 using CrossPP;
-using U2CI.Setup;
 using Microsoft.Win32;
-using USBDataSender;
 
 namespace U2CI {
     /// <summary>
@@ -30,6 +27,8 @@ namespace U2CI {
             this.Resources.Add("graphController", graph);
             _documentDelegate = documentDelegate;
             InitializeComponent();
+            // The tab of the graph's type is the one shown.
+            tabControl.SelectedIndex = (int)((dynamic)graph).graphType;
         }
 
         //Used to create new charts!
@@ -38,6 +37,8 @@ namespace U2CI {
             // dynamic dispatch, so a bad member name fails only at run time.
             dynamic _resource = this.Resources["graphController"];
             _resource.graphType = graphType;
+            tabControl.SelectedIndex = graphType;
+            _new = true;
 
         }
 

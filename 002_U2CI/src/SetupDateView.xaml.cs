@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
-using U2CI.Setup;
 using CrossPP;
 using Xceed.Wpf.Toolkit;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Printing;
 using System.Windows.Controls;
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 using System.Windows.Controls.Primitives;
 
 namespace U2CI

@@ -32,6 +32,17 @@ namespace U2CICore
 
         public bool dirty { get { return Data.Dirty; } }
 
+        /// <summary>
+        /// The records in the order the grid's view shows them, since it was last sorted.
+        /// </summary>
+        public object[] sortedRecords { get; private set; }
+
+        public void ViewSorted(IEnumerable view)
+        {
+            sortedRecords = view.Cast<object>().ToArray();
+            OnPropertyChanged("sortedRecords");
+        }
+
         public CRProxyBase sorts { get; private set; }
 
         /// <summary>
@@ -141,7 +152,7 @@ namespace U2CICore
             {
                 sortedItems = value;
                 ((CollectionViewSource)value).Source = documentDelegate.Data.Records;
-                sortUpdater = new UMTableSortUpdaterManaged(documentDelegate.Data.Sorts, (CollectionViewSource)value);
+                sortUpdater = new UMTableSortUpdaterManaged(documentDelegate.Data.Sorts, (CollectionViewSource)value, documentDelegate.ViewSorted);
             }
         }
 

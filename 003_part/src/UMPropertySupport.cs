@@ -12,6 +12,8 @@ namespace U2CICore
     /// </summary>
     public abstract class UMPropertySupport : CRIPropertySupport, INotifyPropertyChanged
     {
+        CRProxyBase proxy;
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         PropertyInfo Property(string name)
@@ -35,10 +37,13 @@ namespace U2CICore
             property.SetValue(this, value, null);
         }
 
+        /// <summary>
+        /// The proxy is the sender, so that WPF bindings to the proxy hear of the change.
+        /// </summary>
         protected void OnPropertyChanged(string name)
         {
             if (PropertyChanged != null)
-                PropertyChanged(this, new PropertyChangedEventArgs(name));
+                PropertyChanged((object)proxy ?? this, new PropertyChangedEventArgs(name));
         }
 
         /// <summary>
@@ -46,6 +51,7 @@ namespace U2CICore
         /// </summary>
         public void Register(CRProxyBase proxy)
         {
+            this.proxy = proxy;
             proxy.interfaceProviders[typeof(CRIPropertySupport)] = this;
             proxy.interfaceProviders[typeof(INotifyPropertyChanged)] = this;
         }
