@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
@@ -29,8 +27,7 @@ namespace U2CICore
 
         static FrameworkElement View(string name)
         {
-            Type type = Assembly.GetEntryAssembly().GetTypes().First(t => t.Name == name);
-            return (FrameworkElement)Activator.CreateInstance(type);
+            return UMModalWindowController.FromProgram<FrameworkElement>(name);
         }
 
         static T Named<T>(FrameworkElement view, string name)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
@@ -79,8 +78,7 @@ namespace U2CICore
         {
             pendingData = data;
             pendingFile = path;
-            Type type = Assembly.GetEntryAssembly().GetTypes().First(t => t.Name == "MainWindow");
-            Window window = (Window)Activator.CreateInstance(type);
+            Window window = UMModalWindowController.FromProgram<Window>("MainWindow");
             window.Title = path == null ? "Untitled" : Path.GetFileName(path);
             window.Show();
             return (UMDocument)window.Resources["document"];
@@ -134,8 +132,7 @@ namespace U2CICore
 
         static bool? ShowWarning()
         {
-            Type type = Assembly.GetEntryAssembly().GetTypes().First(t => t.Name == "SaveAsWarningWindow");
-            return ((Window)Activator.CreateInstance(type)).ShowDialog();
+            return UMModalWindowController.FromProgram<Window>("SaveAsWarningWindow").ShowDialog();
         }
 
         static string AskPath(string filter)

@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows;
 
 namespace U2CICore
@@ -20,6 +23,15 @@ namespace U2CICore
                 WindowStartupLocation = WindowStartupLocation.CenterScreen,
                 ShowInTaskbar = false,
             };
+        }
+
+        /// <summary>
+        /// A new window or view of the program's own (the entry assembly), found by its class name.
+        /// </summary>
+        internal static T FromProgram<T>(string typeName)
+        {
+            Type type = Assembly.GetEntryAssembly().GetTypes().First(t => t.Name == typeName);
+            return (T)Activator.CreateInstance(type);
         }
 
         public bool? ShowDialog()

@@ -25,13 +25,12 @@ namespace U2CICore
     }
 
     /// <summary>
-    /// The grid's columns: their headers, the record member each shows and the one it sorts by.
-    /// A sort's column index is an index into these arrays.
+    /// The grid's columns: their headers and the record member each sorts by (MainWindow's
+    /// SortMemberPath). A sort's column index is an index into these arrays.
     /// </summary>
     public static class UMColumns
     {
         public static readonly string[] Headers = { "Location", "Name", "Date", "Time", "Measurement", "Value", "Unit", "Temperature" };
-        public static readonly string[] DisplayPaths = { "Location", "Name", "DateText", "TimeText", "Measurement", "Value", "Unit", "TemperatureText" };
         public static readonly string[] SortPaths = { "Location", "Name", "Date", "Time", "Measurement", "Value", "Unit", "Temperature" };
 
         /// <summary>
