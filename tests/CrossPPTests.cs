@@ -88,12 +88,14 @@ namespace U2CI.Tests
 		}
 
 		[Fact]
-		public void DisposeKeepsTargetAndFinalizerPathReleasesIt()
+		public void DisposeAndTheFinalizerPathReleaseTargetAndProviders()
 		{
 			int native = 5;
 			var proxy = new TestProxy(&native, new Provider());
 			proxy.Dispose();
-			Assert.True(proxy.getTarget() == &native);
+			Assert.True(proxy.getTarget() == null);
+			Assert.Throws<RuntimeBinderException>(() => { object x = ((dynamic)proxy).name; });
+			proxy = new TestProxy(&native, new Provider());
 			proxy.Finalize_();
 			Assert.True(proxy.getTarget() == null);
 			Assert.Throws<RuntimeBinderException>(() => { object x = ((dynamic)proxy).name; });
@@ -136,6 +138,12 @@ namespace U2CI.Tests
 			proxy.CollectionChanged += handler;
 			proxy.Finalize_();
 			proxy.OnCollectionChanged(args);
+			Assert.Single(seen);
+
+			var disposed = new TestCollection(new ArrayList());
+			disposed.CollectionChanged += handler;
+			disposed.Dispose();
+			disposed.OnCollectionChanged(args);
 			Assert.Single(seen);
 		}
 	}

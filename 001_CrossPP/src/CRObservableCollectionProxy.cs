@@ -81,12 +81,13 @@ namespace CrossPP
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose ([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-		      	// On the finalizer path dpj runs before the base class releases its state;
+		      	// On both paths dpj runs before the base class releases its state;
 		      	// base.Dispose still runs if dpj throws.
 		      	if (disposing)
 		      	{
 		      		try
 		      		{
+		      			this.dpj();
 		      		}
 		      		finally
 		      		{

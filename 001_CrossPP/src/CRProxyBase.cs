@@ -10,7 +10,7 @@ namespace CrossPP
 {
 	public unsafe partial class CRProxyBase: DynamicObject, IDisposable
 	{
-		// The native object this proxy stands for; released on the finalizer path.
+		// The native object this proxy stands for; released by Dispose and on the finalizer path.
 		protected void* target;
 
 		// The objects that answer for this proxy, keyed by the interface they implement; a
@@ -29,6 +29,7 @@ namespace CrossPP
 
 		void doz()
 		{
+			dpa();
 		}
 
 		void dpa()

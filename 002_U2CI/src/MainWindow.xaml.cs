@@ -37,6 +37,13 @@ namespace U2CI
         GridLength referenceInfoHeight = new GridLength(80);
 
         SortProgressWindow progressPanel;
+        /// <summary>
+        /// Set when the sort ends while the placeholder is still set; the worker thread then
+        /// starts the closing timer once it has created the window. Guarded by progressLock, as
+        /// are progressPanel's hand-over and the timer.
+        /// </summary>
+        bool closeWhenCreated;
+        readonly object progressLock = new object();
         
         public MainWindow()
         {
@@ -71,8 +78,17 @@ namespace U2CI
                     ThreadStart ts = new ThreadStart(delegate
                     {
                         Console.WriteLine("Thread start");
-                        progressPanel = new SortProgressWindow();
+                        SortProgressWindow window = new SortProgressWindow();
+                        bool closeNow;
+                        lock (progressLock)
+                        {
+                            progressPanel = window;
+                            closeNow = closeWhenCreated;
+                            closeWhenCreated = false;
+                        }
                         Console.WriteLine("Window created");
+                        if (closeNow)
+                            startProgressClosingTimer();
                         progressPanel.ShowDialog();
                         Console.WriteLine("Thread end");
                     });
@@ -120,7 +136,7 @@ namespace U2CI
                 {
                     try
                     {
-                        Directory.Delete(_tempPDFPath);
+                        Directory.Delete(_tempPDFPath, true);
                         _tempPDFPath = null;
                     }
                     catch (Exception exc)
@@ -583,7 +599,13 @@ namespace U2CI
         {
             Console.WriteLine("start start");
             // Only a window that the worker thread has created can be closed. While the
-            // placeholder is set there is nothing to close yet.
+            // placeholder is set there is nothing to close yet, so the worker thread starts the
+            // timer when it creates the window.
+            lock (progressLock)
+            {
+                if (progressPanel == DEFWINDOW)
+                    closeWhenCreated = true;
+            }
             if (progressPanel != null && progressPanel != DEFWINDOW)
             {
                 // The panel belongs to the worker thread, so the timer is created through that
@@ -593,15 +615,18 @@ namespace U2CI
                     Console.WriteLine("timer creation invoked");
                     // Restarting replaces any pending timer, so each new data context change
                     // pushes the close back to one second after the last change.
-                    if (timer != null)
+                    lock (progressLock)
                     {
-                        timer.Stop();
-                        timer.Close();
-                    }
+                        if (timer != null)
+                        {
+                            timer.Stop();
+                            timer.Close();
+                        }
 
-                    timer = new System.Timers.Timer(1000);
-                    timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
-                    timer.Start();
+                        timer = new System.Timers.Timer(1000);
+                        timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
+                        timer.Start();
+                    }
                     Console.WriteLine("timer creation invoked end");
                 }));
             }
@@ -613,16 +638,22 @@ namespace U2CI
         /// <summary>
         /// This runs on a thread-pool thread. progressPanel is cleared before the close is queued
         /// so that the next sort starts a new thread. Closing ends ShowDialog, which lets the
-        /// worker thread finish.
+        /// worker thread finish. A tick of a timer that a later change has replaced does nothing.
         /// </summary>
         private void timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             Console.WriteLine("Elapsed start");
-            timer.Stop();
-            timer.Close();
-            timer = null;
-            Window wnd = progressPanel;
-            progressPanel = null;
+            Window wnd;
+            lock (progressLock)
+            {
+                if (sender != timer)
+                    return;
+                timer.Stop();
+                timer.Close();
+                timer = null;
+                wnd = progressPanel;
+                progressPanel = null;
+            }
             // Only the thread that owns a window may close it, so the close goes through that
             // window's dispatcher.
             wnd.Dispatcher.BeginInvoke(new Action(delegate()

@@ -152,6 +152,7 @@ namespace U2CI
             Drawing.Point pos = System.Windows.Forms.Control.MousePosition;
             if (buttonRect.Contains(pos))
             {
+                this.openButton.MouseLeave -= new MouseEventHandler(openButton_MouseLeave);
                 this.openButton.MouseLeave += new MouseEventHandler(openButton_MouseLeave);
                 if (horizontalToolPanelToggleButton.IsChecked.Value)
                 {
@@ -189,7 +190,10 @@ namespace U2CI
             if (wnd != null)
             {
                 wnd.Close();
-                wnd = null;
+                if (wnd == openPanelWindow)
+                    openPanelWindow = null;
+                if (wnd == helpPanelWindow)
+                    helpPanelWindow = null;
             }
         }
 
@@ -260,6 +264,7 @@ namespace U2CI
             Drawing.Point pos = System.Windows.Forms.Control.MousePosition;
             if (buttonRect.Contains(pos))
             {
+                this.helpButton.MouseLeave -= new MouseEventHandler(helpButton_MouseLeave);
                 this.helpButton.MouseLeave += new MouseEventHandler(helpButton_MouseLeave);
                 if (horizontalToolPanelToggleButton.IsChecked.Value)
                 {

@@ -78,7 +78,9 @@ namespace U2CI
                 StreamWriter writer = new StreamWriter(pipe);
                 foreach (String arg in e.Args)
                 {
-                    writer.WriteLine(arg);
+                    // The first instance has its own working directory, so a relative path is
+                    // sent resolved against this one's.
+                    writer.WriteLine(Path.GetFullPath(arg));
                 }
                 writer.Flush();
                 Shutdown();
@@ -88,8 +90,11 @@ namespace U2CI
 
         private static void StartServer()
         {
-            // Create U2CIPipe
-            NamedPipeServerStream pipeStream = new NamedPipeServerStream("U2CIPipe");
+            // Create U2CIPipe. When another instance's pipe was only busy, it exists already and
+            // this instance serves none.
+            NamedPipeServerStream pipeStream;
+            try { pipeStream = new NamedPipeServerStream("U2CIPipe"); }
+            catch (IOException) { return; }
 
             // Enter Big While Loop
             while (true)

@@ -815,15 +815,17 @@ internal partial class Module1
     {
       // The resource name is appended to the "U2CI.Resources." prefix of the entry assembly's
       // manifest names.
-      Stream manifestResourceStream = Assembly.GetEntryAssembly().GetManifestResourceStream("U2CI.Resources." + name);
+      using (Stream manifestResourceStream = Assembly.GetEntryAssembly().GetManifestResourceStream("U2CI.Resources." + name))
       // FileMode.Create overwrites any existing file at the path.
-      FileStream fileStream = new FileStream(file, FileMode.Create);
-      StreamWriter writer = new StreamWriter((Stream) fileStream);
-      // The content goes through a text reader and writer, so it is decoded and re-encoded.
-      // Byte-exact copies hold only for text resources.
-      writer.Write(new StreamReader(manifestResourceStream).ReadToEnd());
-      writer.Flush();
-      fileStream.Close();
+      using (FileStream fileStream = new FileStream(file, FileMode.Create))
+      {
+        StreamWriter writer = new StreamWriter((Stream) fileStream);
+        // The content goes through a text reader and writer, so it is decoded and re-encoded.
+        // Byte-exact copies hold only for text resources.
+        writer.Write(new StreamReader(manifestResourceStream).ReadToEnd());
+        writer.Flush();
+        fileStream.Close();
+      }
     }
 
     internal unsafe static UMGraphControllerUpdateDelegate* gsw(UMGraphController* self)
@@ -840,7 +842,7 @@ internal partial class Module1
     /// called on.
     /// </summary>
     internal unsafe static void gsz(DelegateAdapter* self)
-      => Module1.gtf((abq*) ((byte*) self + 4)).graphDidUpdated();
+      => Module1.gtf((abq*) ((byte*) self + 4))?.graphDidUpdated();
 
     /// <summary>
     /// Bit 1 of flags asks for the memory to be released after the handle is freed. Without that
