@@ -512,6 +512,7 @@ namespace U2CI
             if(documentDelegate.dirty)
             {
                 // Yes saves and then closes, No closes without saving, and Cancel keeps the window
+                // open. A save that is cancelled or fails leaves the document dirty and the window
                 // open.
                 var res = MessageBox.Show("Do you want to save changes?", "", MessageBoxButton.YesNoCancel);
                 switch (res)
@@ -520,6 +521,11 @@ namespace U2CI
                         break;
                     case MessageBoxResult.Yes:
                         Document.save();
+                        if (documentDelegate.dirty)
+                        {
+                            e.Cancel = true;
+                            return;
+                        }
                         break;
                     case MessageBoxResult.Cancel:
                         e.Cancel = true;
