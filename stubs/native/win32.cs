@@ -1,5 +1,5 @@
 // Stand-in declarations of the Win32 and C runtime types that the native layer of U2CICore
-// (003_part/src/Module1*.cs) names. Opaque: they are only passed by pointer there, never built.
+// (U2CICore/src/Module1*.cs) names. Opaque: they are only passed by pointer there, never built.
 internal struct HINSTANCE__ { }
 internal struct HMENU__ { }
 internal struct HWND__ { }

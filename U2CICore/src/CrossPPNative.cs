@@ -1,5 +1,5 @@
 // Declarations of the native CrossPP types that the native layer of U2CICore (Module1) names.
-// Opaque and empty: Module1 passes them by pointer only; the managed CrossPP is 001_CrossPP.
+// Opaque and empty: Module1 passes them by pointer only; the managed CrossPP is CrossPP.
 internal struct CRActionSupport { }
 internal struct CRActionValidationSupport { }
 internal struct CRArray { }
