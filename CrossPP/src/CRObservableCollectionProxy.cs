@@ -19,37 +19,37 @@ namespace CrossPP
 		public unsafe CRObservableCollectionProxy (void* target) : base(target)
 		{}
 
-		private void dpi () {}
+		private void destruct () {}
 
-		private void dpj ()
+		private void release ()
 		{
 			this._CollectionChanged = null;
 		}
 		
-		public virtual event global::System.Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged
+		public virtual event NotifyCollectionChangedEventHandler CollectionChanged
 		{
 			add 
 			{
-				this._CollectionChanged = (global::System.Collections.Specialized.NotifyCollectionChangedEventHandler) Delegate.Combine(this._CollectionChanged, value);
+				this._CollectionChanged = (NotifyCollectionChangedEventHandler) Delegate.Combine(this._CollectionChanged, value);
 			}
 			remove 
 			{
-				this._CollectionChanged = (global::System.Collections.Specialized.NotifyCollectionChangedEventHandler) Delegate.Remove(this._CollectionChanged, value);
+				this._CollectionChanged = (NotifyCollectionChangedEventHandler) Delegate.Remove(this._CollectionChanged, value);
 			}
 		}
 
 		[SpecialName]
-		public virtual void raise_CollectionChanged (object sender,global::System.Collections.Specialized.NotifyCollectionChangedEventArgs args)
+		public virtual void raise_CollectionChanged (object sender,NotifyCollectionChangedEventArgs args)
 		{
 			NotifyCollectionChangedEventHandler handlers = this._CollectionChanged;
 			if (handlers != null)
 			{
 				// Each handler is invoked on its own, so listeners owned by different dispatchers
 				// each get their own thread.
-				Delegate[] invocationList = ((MulticastDelegate) handlers).GetInvocationList();
+				Delegate[] invocationList = handlers.GetInvocationList();
 				for (int num = 0; num < invocationList.Length; num++)
 				{
-					NotifyCollectionChangedEventHandler handler = (global::System.Collections.Specialized.NotifyCollectionChangedEventHandler)invocationList[num];
+					NotifyCollectionChangedEventHandler handler = (NotifyCollectionChangedEventHandler)invocationList[num];
 					DispatcherObject target = handler.Target as DispatcherObject;
 					if(target != null) 
 					{
@@ -69,7 +69,6 @@ namespace CrossPP
 					handler.Invoke(sender,args);
 				}
 			}
-			return;
 		}
 
 		public void OnCollectionChanged (NotifyCollectionChangedEventArgs args)
@@ -81,13 +80,13 @@ namespace CrossPP
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose ([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-		      	// On both paths dpj runs before the base class releases its state;
-		      	// base.Dispose still runs if dpj throws.
+		      	// On both paths release runs before the base class releases its state;
+		      	// base.Dispose still runs if release throws.
 		      	if (disposing)
 		      	{
 		      		try
 		      		{
-		      			this.dpj();
+		      			this.release();
 		      		}
 		      		finally
 		      		{
@@ -98,14 +97,13 @@ namespace CrossPP
 		      	{
 		      		try
 		      		{
-		      			this.dpj();
+		      			this.release();
 		      		}
 		      		finally
 		      		{
 		      			base.Dispose(false);
 		      		}
 		      	}
-		      	return;
 		      }
 
 	}

@@ -27,12 +27,12 @@ namespace CrossPP
 			this.Dispose(false);
 		}
 
-		void doz()
+		void destruct()
 		{
-			dpa();
+			release();
 		}
 
-		void dpa()
+		void release()
 		{
 			target = null;
 			interfaceProviders.Clear();
@@ -74,14 +74,14 @@ namespace CrossPP
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool d)
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			if (d)
+			if (disposing)
 			{
-				doz();
+				destruct();
 			}
 			else {
-				dpa();
+				release();
 			}
 		}
 
