@@ -11,7 +11,7 @@ static unsafe partial class Module1
 {
   internal static uint __native_dllmain_reason;
 
-  internal static int bqd;
+  internal static int paperFontSize;
 
   internal static uint cge;
 

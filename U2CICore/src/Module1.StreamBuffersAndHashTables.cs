@@ -16,70 +16,66 @@ internal partial class Module1
     internal static unsafe void ftx(UMTableSortUpdater* a, sbyte* keyPath, CRPropertySupport* @object, dh* indexes, CROrderedCollectionChange change, uint phase, void* context)
     {
     }
-    // localtime64
-    internal static unsafe tm* fun(long* _Time)
+    internal static unsafe tm* localtime64(long* _Time)
     {
         // Converts a 64-bit time value into a broken-down local time; returns the C runtime result
         // directly, so the pointer may refer to shared storage that a later call overwrites.
         return _localtime64(_Time);
     }
-    // time64
-    internal static unsafe long fuo(long* _Time)
+    internal static unsafe long time64(long* _Time)
     {
         // Returns the current time as a 64-bit count and also stores it through _Time when that
         // pointer is not null.
         return _time64(_Time);
     }
-    // UMExporterPDF::GetPageDirection
-    internal static unsafe int fup(UMExporterPDF* a, int width, int height)
+    internal static unsafe int GetPageDirection(UMExporterPDF* a, int width, int height)
     {
         // Equal width and height count as landscape, because only a strictly smaller width yields
         // portrait; for example 595 by 842 is portrait and 600 by 600 is landscape.
         _HPDF_PageDirection direction = width < height ? _HPDF_PageDirection.HPDF_PAGE_PORTRAIT : _HPDF_PageDirection.HPDF_PAGE_LANDSCAPE;
         return (int)direction;
     }
-    // UMExporterPDF::StorePaperFormat
-    internal static unsafe void fuw(UMExporterPDF* a, int paperFormat, int pageDirection)
+    internal static unsafe void StorePaperFormat(UMExporterPDF* a, int paperFormat, int pageDirection)
     {
-        // Stores a page-size code in bqd from the paper format and direction; formats 0, 1, 3 and
-        // 6 depend on direction, the others ignore it, and format 8 or any value outside 0 to 11
-        // leaves bqd unchanged.
+        // Stores a font size in paperFontSize from the paper format and direction; formats 0, 1, 3
+        // and 6 depend on direction, the others ignore it, and format 8 or any value outside 0 to
+        // 11 leaves paperFontSize unchanged.
         switch (paperFormat)
         {
         case 0:
-            bqd = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 7;
+            paperFontSize = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 7;
             break;
         case 1:
-            bqd = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 10 : 8;
+            paperFontSize = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 10 : 8;
             break;
         case 2:
-            bqd = 10;
+            paperFontSize = 10;
             break;
         case 3:
-            bqd = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 7;
+            paperFontSize = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 7;
             break;
         case 4:
-            bqd = 6;
+            paperFontSize = 6;
             break;
         case 5:
-            bqd = 10;
+            paperFontSize = 10;
             break;
         case 6:
-            bqd = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 6;
+            paperFontSize = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 6;
             break;
         case 7:
-            bqd = 6;
+            paperFontSize = 6;
             break;
         case 8:
             break;
         case 9:
-            bqd = 6;
+            paperFontSize = 6;
             break;
         case 10:
-            bqd = 6;
+            paperFontSize = 6;
             break;
         case 11:
-            bqd = 6;
+            paperFontSize = 6;
             break;
         }
     }

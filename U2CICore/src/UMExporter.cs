@@ -77,15 +77,15 @@ namespace U2CICore
 
         /// <summary>
         /// One table over as many pages as it needs: the header row on each page, then the rows.
-        /// The page direction comes from the table's shape (Module1.fup) and the size of its text
-        /// from the paper format and that direction (Module1.fuw).
+        /// The page direction comes from the table's shape (Module1.GetPageDirection) and the size of
+        /// its text from the paper format and that direction (Module1.StorePaperFormat).
         /// </summary>
         static unsafe void WritePdf(string path, string[] headers, List<string[]> rows)
         {
             const int paperFormat = (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_A4;
-            int direction = Module1.fup(null, headers.Length * 90, (rows.Count + 1) * 14);
-            Module1.fuw(null, paperFormat, direction);
-            float fontSize = Module1.bqd;
+            int direction = Module1.GetPageDirection(null, headers.Length * 90, (rows.Count + 1) * 14);
+            Module1.StorePaperFormat(null, paperFormat, direction);
+            float fontSize = Module1.paperFontSize;
             float rowHeight = fontSize * PaperRowFactor;
 
             Encoding ansi = Encoding.GetEncoding(1252);
