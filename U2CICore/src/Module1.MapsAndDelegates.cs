@@ -759,7 +759,7 @@ internal partial class Module1
       return Module1.cgg;
     }
 
-    internal unsafe static void gsd(UMGraphsChangesListenerNative* self, UMGraph* graph)
+    internal unsafe static void graphAdded(UMGraphsChangesListenerNative* self, UMGraph* graph)
     {
       UMGraphController* umGraphControllerPtr;
       // Each notification builds a fresh controller for the graph, using the value at +8 and the
@@ -786,7 +786,7 @@ internal partial class Module1
       Module1.gyr((CRMemoryManaged*) ((byte*) umGraphControllerPtr + 192));
     }
 
-    internal unsafe static void gse(UMGraphsChangesListenerNative* self, UMGraph* graph)
+    internal unsafe static void graphRemoved(UMGraphsChangesListenerNative* self, UMGraph* graph)
     {
       UMGraphController* umGraphControllerPtr;
       UMGraphController* umGraphControllerPtr1 = (UMGraphController*) @new(240U);
@@ -811,7 +811,7 @@ internal partial class Module1
     internal unsafe static void gsf()
       => Module1._atexit_m(&Module1.gsg);
 
-    internal static void gsk(string name, string file)
+    internal static void copyResourceToFile(string name, string file)
     {
       // The resource name is appended to the "U2CI.Resources." prefix of the entry assembly's
       // manifest names.
@@ -828,43 +828,43 @@ internal partial class Module1
       }
     }
 
-    internal unsafe static UMGraphControllerUpdateDelegate* gsw(UMGraphController* self)
+    internal unsafe static UMGraphControllerUpdateDelegate* getUpdateDelegate(UMGraphController* self)
       => *(UMGraphControllerUpdateDelegate**) ((byte*) self + 216);
 
     /// <summary>
     /// The update delegate pointer at +216 is not owned by the controller.
     /// </summary>
-    internal unsafe static void gsx(UMGraphController* self, UMGraphControllerUpdateDelegate* @delegate)
+    internal unsafe static void setUpdateDelegate(UMGraphController* self, UMGraphControllerUpdateDelegate* @delegate)
       => *(int*) ((byte*) self + 216) = (int) @delegate;
 
     /// <summary>
     /// The weak target can be gone, and in that case there is nothing for graphDidUpdated to be
     /// called on.
     /// </summary>
-    internal unsafe static void gsz(DelegateAdapter* self)
-      => Module1.gtf((abq*) ((byte*) self + 4))?.graphDidUpdated();
+    internal unsafe static void notifyGraphDidUpdate(DelegateAdapter* self)
+      => Module1.getDelegate((abq*) ((byte*) self + 4))?.graphDidUpdated();
 
     /// <summary>
     /// Bit 1 of flags asks for the memory to be released after the handle is freed. Without that
     /// bit, only the handle is released.
     /// </summary>
-    internal unsafe static void* gtb(DelegateAdapter* self, uint flags)
+    internal unsafe static void* deleteDelegateAdapter(DelegateAdapter* self, uint flags)
     {
-      Module1.gte((abq*) ((byte*) self + 4));
+      Module1.freeDelegateHandle((abq*) ((byte*) self + 4));
       if ((flags & 1U) != 0U)
         @delete((void*) self);
       return (void*) self;
     }
 
-    internal unsafe static void gtc(DelegateAdapter* self)
+    internal unsafe static void destructDelegateAdapter(DelegateAdapter* self)
     {
-      Module1.gte((abq*) ((byte*) self + 4));
+      Module1.freeDelegateHandle((abq*) ((byte*) self + 4));
     }
 
-    internal unsafe static abq* gtd(abq* self, IUMGraphControllerProxyDelegate t)
+    internal unsafe static abq* initDelegateHandle(abq* self, IUMGraphControllerProxyDelegate t)
     {
-      // The handle is weak, so holding it does not keep the delegate alive. gtf returns null once
-      // the delegate has been collected.
+      // The handle is weak, so holding it does not keep the delegate alive. getDelegate returns
+      // null once the delegate has been collected.
       IntPtr handle = (IntPtr) GCHandle.Alloc((object) t, GCHandleType.Weak);
       *(int*) self = handle.ToInt32();
       return self;
@@ -872,7 +872,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void gte(abq* self)
+    internal unsafe static void freeDelegateHandle(abq* self)
     {
       // The handle must be freed exactly once. The slot is zeroed afterwards, so later reads see 0
       // rather than a stale handle.
@@ -883,7 +883,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IUMGraphControllerProxyDelegate gtf(abq* self)
+    internal unsafe static IUMGraphControllerProxyDelegate getDelegate(abq* self)
     {
       IntPtr pointer = new IntPtr(*(int*) self);
       GCHandle gcHandle = (GCHandle) pointer;
@@ -893,9 +893,10 @@ internal partial class Module1
     internal unsafe static void gtl(UMSheetWindow* self)
       => Module1.gyv((CRBase*) self);
 
-    internal unsafe static acf* gtq(acf* self, UMModalWindowController t)
+    internal unsafe static acf* initModalControllerHandle(acf* self, UMModalWindowController t)
     {
-      // The handle is weak, as in gtd. gts returns null after the controller has been collected.
+      // The handle is weak, as in initDelegateHandle. getModalController returns null after the
+      // controller has been collected.
       IntPtr handle = (IntPtr) GCHandle.Alloc((object) t, GCHandleType.Weak);
       *(int*) self = handle.ToInt32();
       return self;
@@ -903,10 +904,10 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void gtr(acf* self)
+    internal unsafe static void freeModalControllerHandle(acf* self)
     {
       // This frees the modal controller handle and zeroes the slot, so it must run only once per
-      // gtq.
+      // initModalControllerHandle.
       IntPtr pointer = new IntPtr(*(int*) self);
       GCHandle gcHandle = (GCHandle) pointer;
       gcHandle.Free();
@@ -914,7 +915,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static UMModalWindowController gts(acf* self)
+    internal unsafe static UMModalWindowController getModalController(acf* self)
     {
       IntPtr pointer = new IntPtr(*(int*) self);
       GCHandle gcHandle = (GCHandle) pointer;
@@ -949,7 +950,7 @@ internal partial class Module1
       *((sbyte*) self + 9) = (sbyte) 0;
     }
 
-    internal unsafe static void gug(std.cg* self, uint _Newsize)
+    internal unsafe static void resize(std.cg* self, uint _Newsize)
     {
       // Shrinking or equal sizes truncate through cxo. Growing appends the difference, filled with
       // zero characters.
@@ -960,32 +961,33 @@ internal partial class Module1
         Module1.dvg(self, _Newsize - size, (sbyte) 0);
     }
 
-    internal unsafe static msclr.interop.details.acj* guh(msclr.interop.details.acj* self, uint _size)
+    internal unsafe static msclr.interop.details.acj* initCharBuffer(msclr.interop.details.acj* self, uint _size)
     {
       *(int*) self = (int) Module1.heg(_size);
       return self;
     }
 
-    internal unsafe static void gui(msclr.interop.details.acj* self)
+    internal unsafe static void freeCharBuffer(msclr.interop.details.acj* self)
       => Module1.gyl(*(int*) self);
 
-    internal unsafe static sbyte* guj(msclr.interop.details.acj* self)
+    internal unsafe static sbyte* getCharBuffer(msclr.interop.details.acj* self)
       => (sbyte*) *(int*) self;
 
     /// <summary>
-    /// This hands the buffer to the caller and clears the slot, so gui will no longer free it.
+    /// This hands the buffer to the caller and clears the slot, so freeCharBuffer will no longer
+    /// free it.
     /// </summary>
-    internal unsafe static sbyte* guk(msclr.interop.details.acj* self)
+    internal unsafe static sbyte* releaseCharBuffer(msclr.interop.details.acj* self)
     {
       sbyte* buffer = (sbyte*) *(int*) self;
       *(int*) self = 0;
       return buffer;
     }
 
-    internal unsafe static void gug(std.cg* self, uint _Newsize, sbyte _Ch)
+    internal unsafe static void resize(std.cg* self, uint _Newsize, sbyte _Ch)
     {
       uint size = (uint) *(int*) ((byte*) self + 16);
-      // This behaves like gug, but the fill character is given by the caller.
+      // This behaves like resize, but the fill character is given by the caller.
       if (_Newsize <= size)
         Module1.cxo(self, _Newsize, uint.MaxValue);
       else
