@@ -39,21 +39,21 @@ namespace U2CI
         #region Event Handlers
         private static void FilePathChanged(DependencyObject source, DependencyPropertyChangedEventArgs e)
         {
-            MenuItemForRecent profilePicItem = source as MenuItemForRecent;
+            MenuItemForRecent menuItem = source as MenuItemForRecent;
 
-            if (profilePicItem != null)
+            if (menuItem != null)
             {
                 string filepath = (string)e.NewValue;
                 // With no backslash, LastIndexOf gives -1 and +1 gives 0, so the whole string is
                 // shown. For "C:\docs\a.txt" this shows "a.txt".
-                profilePicItem.fileNameTextBlock.Text = filepath.Substring(filepath.LastIndexOf(@"\") + 1);
+                menuItem.fileNameTextBlock.Text = filepath.Substring(filepath.LastIndexOf(@"\") + 1);
 
                 // Paths over 30 characters are cut to their first 28 plus "...". A 40-character
                 // path is shown as 31 characters.
                 if (filepath.Length > 30)
-                    profilePicItem.fullPathTextBlock.Text = filepath.Substring(0, 28) + "...";
+                    menuItem.fullPathTextBlock.Text = filepath.Substring(0, 28) + "...";
                 else
-                    profilePicItem.fullPathTextBlock.Text = filepath;
+                    menuItem.fullPathTextBlock.Text = filepath;
             }
         }
 

@@ -42,18 +42,18 @@ namespace U2CI
             for (int i = 0; i < paginator.PageCount; i++)
             {
                 // Render the pages at a very high DPI
-                Image dpp = (Image)paginator.GetNewPage(i,300).Visual;
-                dpp.Width = paginator.PageSize.Width;
-                dpp.Height = paginator.PageSize.Height;
-                dpp.Margin = new Thickness(pageMargin);
-                dpp.HorizontalAlignment = HorizontalAlignment.Right;
-                dpp.VerticalAlignment = VerticalAlignment.Top;
+                Image pageImage = (Image)paginator.GetNewPage(i,300).Visual;
+                pageImage.Width = paginator.PageSize.Width;
+                pageImage.Height = paginator.PageSize.Height;
+                pageImage.Margin = new Thickness(pageMargin);
+                pageImage.HorizontalAlignment = HorizontalAlignment.Right;
+                pageImage.VerticalAlignment = VerticalAlignment.Top;
                 StackPanel panel = new StackPanel();
                 panel.Width = size.Width;
                 panel.Height = size.Height;
                 panel.HorizontalAlignment = HorizontalAlignment.Right;
                 panel.VerticalAlignment = VerticalAlignment.Top;
-                panel.Children.Add(dpp);
+                panel.Children.Add(pageImage);
                 FixedPage page = new FixedPage();
                 page.Width = size.Width;
                 page.Height = size.Height;

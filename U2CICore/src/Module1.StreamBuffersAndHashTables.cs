@@ -37,44 +37,44 @@ internal partial class Module1
     }
     internal static unsafe void StorePaperFormat(UMExporterPDF* a, int paperFormat, int pageDirection)
     {
-        // Stores a font size in paperFontSize from the paper format and direction; formats 0, 1, 3
-        // and 6 depend on direction, the others ignore it, and format 8 or any value outside 0 to
-        // 11 leaves paperFontSize unchanged.
+        // Stores a font size in paperFontSize from the paper format and direction; Letter, Legal,
+        // A4 and B5 depend on direction, the others ignore it, and US 4x6 or any value outside the
+        // page sizes leaves paperFontSize unchanged.
         switch (paperFormat)
         {
-        case 0:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_LETTER:
             paperFontSize = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 7;
             break;
-        case 1:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_LEGAL:
             paperFontSize = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 10 : 8;
             break;
-        case 2:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_A3:
             paperFontSize = 10;
             break;
-        case 3:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_A4:
             paperFontSize = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 7;
             break;
-        case 4:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_A5:
             paperFontSize = 6;
             break;
-        case 5:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_B4:
             paperFontSize = 10;
             break;
-        case 6:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_B5:
             paperFontSize = pageDirection != (int)_HPDF_PageDirection.HPDF_PAGE_PORTRAIT ? 9 : 6;
             break;
-        case 7:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_EXECUTIVE:
             paperFontSize = 6;
             break;
-        case 8:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_US4x6:
             break;
-        case 9:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_US4x8:
             paperFontSize = 6;
             break;
-        case 10:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_US5x7:
             paperFontSize = 6;
             break;
-        case 11:
+        case (int)_HPDF_PageSizes.HPDF_PAGE_SIZE_COMM10:
             paperFontSize = 6;
             break;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data.SqlTypes;
 using System.Windows.Controls;
 using System.Windows.Data;
 
