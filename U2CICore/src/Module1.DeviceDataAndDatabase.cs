@@ -171,8 +171,7 @@ internal partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag eei(DeviceDataField* __unnamed000, DeviceDataField* __unnamed001)
 	{
-		std._Nonscalar_ptr_iterator_tag result;
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static void edq(DeviceDataField* _First, DeviceDataField* _Last, std.pi* _Al, std._Nonscalar_ptr_iterator_tag object2)
@@ -190,8 +189,7 @@ internal partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag eej(SerialPort* __unnamed000, SerialPort* __unnamed001)
 	{
-		std._Nonscalar_ptr_iterator_tag result;
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static void edr(SerialPort* _First, SerialPort* _Last, std.pp* _Al, std._Nonscalar_ptr_iterator_tag object2)
@@ -215,8 +213,7 @@ internal partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag eel(std.cg* __unnamed000, std.cg* __unnamed001)
 	{
-		std._Nonscalar_ptr_iterator_tag result;
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static void edt(std.cg* _First, std.cg* _Last, std.pk* _Al, std._Nonscalar_ptr_iterator_tag object2)

@@ -93,14 +93,12 @@ internal partial class Module1
     
     internal static unsafe std._Nonscalar_ptr_iterator_tag GetQnIteratorCategory(hiberlite.qn* a, hiberlite.qn* c)
     {
-        var v0 = default(std._Nonscalar_ptr_iterator_tag);
-        return v0;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
     
     internal static unsafe std._Nonscalar_ptr_iterator_tag GetQoIteratorCategory(hiberlite.qo* a, hiberlite.qo* c)
     {
-        var v0 = default(std._Nonscalar_ptr_iterator_tag);
-        return v0;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
     
     internal static unsafe sbyte* ForwardSbytePtr(sbyte* _Arg)
@@ -1008,8 +1006,7 @@ internal partial class Module1
     
     internal static unsafe std._Scalar_ptr_iterator_tag GetScopePtrIteratorCategory(hiberlite.Scope** a, hiberlite.Scope** c)
     {
-        var v0 = default(std._Scalar_ptr_iterator_tag);
-        return v0;
+        return default(std._Scalar_ptr_iterator_tag);
     }
     
     internal static unsafe hiberlite.Scope** CopyScopePtrsScalar(hiberlite.Scope** _First, hiberlite.Scope** _Last, hiberlite.Scope** _Dest, std.up* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004)
